@@ -102,10 +102,9 @@ public class MapManagerR
 	public void ClearAllMaps()
 	{
 		// Destroy takes effect at frame end, so these objects remain findable until then.
-		GameObject[] array = GameObject.FindGameObjectsWithTag("MAP");
-		foreach (GameObject gameObject in array)
+		foreach (GameObject mapObject in GameObject.FindGameObjectsWithTag("MAP"))
 		{
-			Object.Destroy(gameObject.gameObject);
+			Object.Destroy(mapObject);
 		}
 	}
 

@@ -26,14 +26,6 @@ namespace UnityEngine
 			return Object.scene.FindAll(o => o.tag == tag).ToArray();
 		}
 
-		public GameObject gameObject
-		{
-			get
-			{
-				return this;
-			}
-		}
-
 		public string tag;
 	}
 }
