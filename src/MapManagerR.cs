@@ -139,8 +139,7 @@ public class MapManagerR
 	{
 		// Levels repeat every 10: levels 1 and 11 both read mapMaping[0] = 9 and return 10. Level
 		// 0 or below gives a negative remainder and throws.
-		int num = (level - 1) % 10;
-		return this.mapMaping[num] + 1;
+		return this.mapMaping[(level - 1) % this.mapMaping.Length] + 1;
 	}
 
 	private GameResR gameRes;
